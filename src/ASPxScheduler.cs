@@ -248,8 +248,7 @@ namespace DevExpress.Web.ASPxScheduler {
 				// A null interval means no limit: it is replaced with
 				// NotificationTimeInterval.FullRange, and any other value is copied by its start
 				// and duration into a new NotificationTimeInterval instead of being kept as given.
-				NotificationTimeInterval limitInterval = value == null ? NotificationTimeInterval.FullRange : new NotificationTimeInterval(value.Start, value.Duration);
-				innerControl.LimitInterval = limitInterval;
+				innerControl.LimitInterval = value == null ? NotificationTimeInterval.FullRange : new NotificationTimeInterval(value.Start, value.Duration);
 			}
 		}
 		internal bool ShouldSerializeLimitInterval() {
@@ -289,10 +288,10 @@ namespace DevExpress.Web.ASPxScheduler {
 				// A view that has been disabled is switched on before activation, so setting
 				// ActiveViewType always makes the requested view available, even when its own
 				// Enabled was false.
-				InnerSchedulerViewBase innerView = ((SchedulerViewRepositoryBase)Views).GetInnerView(value);
+				InnerSchedulerViewBase innerView = Views.GetInnerView(value);
 				if (innerView != null)
 					if (innerView.Enabled == false)
-						((InnerSchedulerViewBase)innerView).Enabled = true;
+						innerView.Enabled = true;
 				// Without an inner engine the view may still be enabled above but the active type
 				// is not stored, and the getter falls back to Day.
 				if (innerControl != null)
@@ -320,7 +319,7 @@ namespace DevExpress.Web.ASPxScheduler {
 				// rather than only the active one; reading it returns only the active view's
 				// value.
 				if (Views != null)
-					((SchedulerViewRepositoryBase)Views).SetGroupType(value);
+					Views.SetGroupType(value);
 			}
 		}
 		#endregion
